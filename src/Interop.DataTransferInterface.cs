@@ -94,6 +94,59 @@ namespace DataTransferInterface
 
         #endregion
     }
+    [ComImport, Guid("5A4D9311-8639-11D2-A100-0040053320DF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    public interface _clsVARecordSet
+    {
+        [DispId(1610809352)]
+        int AddNew();
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        IEnumerator GetEnumerator();
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [DispId(1745027077)]
+        string get_DataSource();
+        [DispId(1745027077)]
+        void set_DataSource([MarshalAs(UnmanagedType.BStr)][In][Out] ref string p0);
+        [DispId(0)]
+        void set_Fields([MarshalAs(UnmanagedType.Struct)][In][Out] ref object FieldIndex, [MarshalAs(UnmanagedType.Struct)][In][Out] ref object p1);
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0)]
+        object get_Fields([MarshalAs(UnmanagedType.Struct)][In][Out] ref object FieldIndex);
+        [DispId(1610809353)]
+        int FindFirst([MarshalAs(UnmanagedType.BStr)][In][Out] ref string Criteria);
+        [return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(1745027075)]
+        object get_ArrayData();
+        [DispId(1745027075)]
+        void set_ArrayData([MarshalAs(UnmanagedType.Struct)][In][Out] ref object p0);
+        [DispId(1610809354)]
+        int MoveFirst();
+        [DispId(1610809355)]
+        int MoveLast();
+        [DispId(1745027073)]
+        int get_Record();
+        [DispId(1610809356)]
+        int MoveNext();
+        [DispId(1610809357)]
+        int MovePrevious();
+        [DispId(1745027073)]
+        void set_Record([In][Out] ref int p0);
+        [DispId(1610809358)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        object SetFieldMap([MarshalAs(UnmanagedType.Struct)][In][Out] ref object FieldList);
+    }
+    [ComImport, Guid("5A4D9313-8639-11D2-A100-0040053320DF"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface __clsVARecordSet
+    {
+    }
+    [ComVisible(false)]
+    public interface __clsVARecordSet_Event
+    {
+    }
+    [ComImport, Guid("5A4D9311-8639-11D2-A100-0040053320DF"), CoClass(typeof(clsVARecordSetClass))]
+    public interface clsVARecordSet : _clsVARecordSet, __clsVARecordSet_Event
+    {
+    }
     /// <summary>
     /// Each value matches the COM VARIANT type code of the same kind: 2 is VT_I2, 3 is VT_I4, 8 is
     /// VT_BSTR, 11 is VT_BOOL and 17 is VT_UI1. Keep them equal to those codes and don't renumber
